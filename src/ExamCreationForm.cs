@@ -329,29 +329,16 @@ namespace BriroRen
                     qn[curr_idx].OptionA = txtOptionA.Text;
                     qn[curr_idx].OptionB = txtOptionB.Text;
 
-                    // ShowOptionX is only ever set to true here, never back to false. Once an
-                    // option has been shown and saved, that flag stays true in qn. An option that
-                    // is unticked keeps its previously stored text.
-                    if (chkShowOptionC.Checked) //show optionC
-                    {
-                        qn[curr_idx].ShowOptionC = true;
-                        qn[curr_idx].OptionC = txtOptionC.Text;
-                    }
-                    if (chkShowOptionD.Checked) //show optionD
-                    {
-                        qn[curr_idx].ShowOptionD = true;
-                        qn[curr_idx].OptionD = txtOptionD.Text;
-                    }
-                    if (chkShowOptionE.Checked) //show optionE
-                    {
-                        qn[curr_idx].ShowOptionE = true;
-                        qn[curr_idx].OptionE = txtOptionE.Text;
-                    }
-                    if (chkShowOptionF.Checked) //show optionF
-                    {
-                        qn[curr_idx].ShowOptionF = true;
-                        qn[curr_idx].OptionF = txtOptionF.Text;
-                    }
+                    // Each ShowOptionX follows its box, and an unticked option is stored with no
+                    // text.
+                    qn[curr_idx].ShowOptionC = chkShowOptionC.Checked; //show optionC
+                    qn[curr_idx].OptionC = chkShowOptionC.Checked ? txtOptionC.Text : "";
+                    qn[curr_idx].ShowOptionD = chkShowOptionD.Checked; //show optionD
+                    qn[curr_idx].OptionD = chkShowOptionD.Checked ? txtOptionD.Text : "";
+                    qn[curr_idx].ShowOptionE = chkShowOptionE.Checked; //show optionE
+                    qn[curr_idx].OptionE = chkShowOptionE.Checked ? txtOptionE.Text : "";
+                    qn[curr_idx].ShowOptionF = chkShowOptionF.Checked; //show optionF
+                    qn[curr_idx].OptionF = chkShowOptionF.Checked ? txtOptionF.Text : "";
 
                     // MRQ answers are stored as the ticked letters in A..F order. For example,
                     // ticking F then A gives "AF", not "FA".

@@ -177,6 +177,7 @@ namespace BriroRen
             this.chkShowOptionF.Text = "Show";
             this.toolTip1.SetToolTip(this.chkShowOptionF, "Tick to show the option in the actual exam");
             this.chkShowOptionF.UseVisualStyleBackColor = true;
+            this.chkShowOptionF.CheckedChanged += new System.EventHandler(this.chkShowOptionF_CheckedChanged);
             // 
             // chkShowOptionE
             // 
@@ -191,6 +192,7 @@ namespace BriroRen
             this.chkShowOptionE.Text = "Show";
             this.toolTip1.SetToolTip(this.chkShowOptionE, "Tick to show the option in the actual exam");
             this.chkShowOptionE.UseVisualStyleBackColor = true;
+            this.chkShowOptionE.CheckedChanged += new System.EventHandler(this.chkShowOptionE_CheckedChanged);
             // 
             // chkShowOptionD
             // 
@@ -205,6 +207,7 @@ namespace BriroRen
             this.chkShowOptionD.Text = "Show";
             this.toolTip1.SetToolTip(this.chkShowOptionD, "Tick to show the option in the actual exam");
             this.chkShowOptionD.UseVisualStyleBackColor = true;
+            this.chkShowOptionD.CheckedChanged += new System.EventHandler(this.chkShowOptionD_CheckedChanged);
             // 
             // chkShowOptionC
             // 
@@ -219,6 +222,7 @@ namespace BriroRen
             this.chkShowOptionC.Text = "Show";
             this.toolTip1.SetToolTip(this.chkShowOptionC, "Tick to show the option in the actual exam");
             this.chkShowOptionC.UseVisualStyleBackColor = true;
+            this.chkShowOptionC.CheckedChanged += new System.EventHandler(this.chkShowOptionC_CheckedChanged);
             // 
             // lblNewQuestion
             // 

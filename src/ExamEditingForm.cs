@@ -88,6 +88,9 @@ namespace BriroRen
                 // RandomisedOptions is true only when the stored value is exactly 1. Any other
                 // number loads as false.
                 qn[t].RandOptions = (Convert.ToInt32(dt.Rows[i][10]) == 1 ? true : false);
+                // RandomisedQuestion (column 9) is the same on every row. The box opens as the
+                // paper has it, and its handler sets randQuestion.
+                chkRandQuestion.Checked = (Convert.ToInt32(dt.Rows[i][9]) == 1);
                 qn[t].Ans = Convert.ToString(dt.Rows[i][11]);
                 qn[t].Mark = Convert.ToInt32(dt.Rows[i][12]);
 
@@ -452,28 +455,16 @@ namespace BriroRen
                 {
                     qn[curr_idx].OptionA = txtOptionA.Text;
                     qn[curr_idx].OptionB = txtOptionB.Text;
-                    // If an option's Show box is unticked, its stored text and show flag are left
-                    // as they were.
-                    if (chkShowOptionC.Checked == true)
-                    {
-                        qn[curr_idx].ShowOptionC = true;
-                        qn[curr_idx].OptionC = txtOptionC.Text;
-                    }
-                    if (chkShowOptionD.Checked == true)
-                    {
-                        qn[curr_idx].ShowOptionD = true;
-                        qn[curr_idx].OptionD = txtOptionD.Text;
-                    }
-                    if (chkShowOptionE.Checked == true)
-                    {
-                        qn[curr_idx].ShowOptionE = true;
-                        qn[curr_idx].OptionE = txtOptionE.Text;
-                    }
-                    if (chkShowOptionF.Checked == true)
-                    {
-                        qn[curr_idx].ShowOptionF = true;
-                        qn[curr_idx].OptionF = txtOptionF.Text;
-                    }
+                    // Each show flag follows its Show box, and an unticked option is stored with
+                    // no text.
+                    qn[curr_idx].ShowOptionC = chkShowOptionC.Checked;
+                    qn[curr_idx].OptionC = chkShowOptionC.Checked ? txtOptionC.Text : "";
+                    qn[curr_idx].ShowOptionD = chkShowOptionD.Checked;
+                    qn[curr_idx].OptionD = chkShowOptionD.Checked ? txtOptionD.Text : "";
+                    qn[curr_idx].ShowOptionE = chkShowOptionE.Checked;
+                    qn[curr_idx].OptionE = chkShowOptionE.Checked ? txtOptionE.Text : "";
+                    qn[curr_idx].ShowOptionF = chkShowOptionF.Checked;
+                    qn[curr_idx].OptionF = chkShowOptionF.Checked ? txtOptionF.Text : "";
 
                     // Letters are appended in fixed A to F order, so ticking E then B is stored as
                     // "BE".
@@ -1058,8 +1049,8 @@ namespace BriroRen
             command.Parameters.AddWithValue("@OptionD", qn[z].OptionD ?? "");
             command.Parameters.AddWithValue("@OptionE", qn[z].OptionE ?? "");
             command.Parameters.AddWithValue("@OptionF", qn[z].OptionF ?? "");
-            // randQuestion is set only by the Randomise All Questions box. If the box is never
-            // touched, it stays 0.
+            // randQuestion follows the Randomise All Questions box, which Load sets from the
+            // paper.
             command.Parameters.AddWithValue("@RandomisedQuestion", Convert.ToString(randQuestion));
             command.Parameters.AddWithValue("@RandomisedOptions", Convert.ToString(r));
             command.Parameters.AddWithValue("@OptionsAns", qn[z].Ans ?? "");
