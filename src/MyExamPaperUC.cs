@@ -79,10 +79,11 @@ namespace BriroRen
                     test = new SqlDataAdapter(cmd);
                     // Every Fill appends into the same dt, so dt collects the detail rows of all
                     // held papers together.
-                    test.Fill(dt);
                     // examCode is kept in the same order as the items in listMyPaper.
-                    // SelectedIndexChanged uses the list index to find a paper's code here.
-                    examCode.Add(exCode[run]);
+                    // SelectedIndexChanged uses the list index to find a paper's code here, so a
+                    // code with no detail row, which gets no item, gets no entry either.
+                    if (test.Fill(dt) > 0)
+                        examCode.Add(exCode[run]);
                 }
 
                 for (int test5 = 0; test5 < dt.Rows.Count; test5++)
@@ -302,12 +303,14 @@ namespace BriroRen
         }
 
         /// <summary>
-        /// Clears the detail panel and both selections. The resulting SelectedIndexChanged events
-        /// get -1 and do nothing.
+        /// Clears the detail panel and both selections, and disables Download as nothing is
+        /// shown. The resulting SelectedIndexChanged events get -1 and do nothing.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
             clearAll();
+            btnDownload.Enabled = false;
+            btnDownload.BackColor = Color.DarkGray;
             listDownloadPaper.ClearSelected();
             listMyPaper.ClearSelected();
         }
@@ -334,9 +337,20 @@ namespace BriroRen
                     DataTable dt4 = new DataTable();
                     SqlDataAdapter test = new SqlDataAdapter(cmd);
                     test.Fill(dt4);
+                    if (dt4.Rows.Count == 0)
+                    {
+                        // A paper deleted after it was searched leaves the list, as a deleted held
+                        // paper does, and cannot be downloaded.
+                        conn.Close();
+                        btnDownload.Enabled = false;
+                        btnDownload.BackColor = Color.DarkGray;
+                        MessageBox.Show("Sorry, this paper has been deleted by the creator.");
+                        downloadableExam.RemoveAt(selectedROW);
+                        listDownloadPaper.Items.RemoveAt(selectedROW);
+                        return;
+                    }
                     cmd = new SqlCommand(
                         "Select User_FirstName, User_LastName from RegistrationTb Where User_Username = @username", conn);
-                    // Unlike the held-paper view, Rows[0] is read here without a row-count check.
                     cmd.Parameters.AddWithValue("@username", Convert.ToString(dt4.Rows[0][9]));
                     test = new SqlDataAdapter(cmd);
                     test.Fill(dt3);
