@@ -203,6 +203,9 @@ namespace BriroRen
             chkCorrectAnsD.Checked = false;
             chkCorrectAnsE.Checked = false;
             chkCorrectAnsF.Checked = false;
+            // An answered MCQ disables the other answer boxes, so all six are enabled again for
+            // the next question.
+            chkCorrectAnsA.Enabled = true; chkCorrectAnsB.Enabled = true; chkCorrectAnsC.Enabled = true; chkCorrectAnsD.Enabled = true; chkCorrectAnsE.Enabled = true; chkCorrectAnsF.Enabled = true;
             numMark.ResetText();
         }
 
@@ -765,16 +768,15 @@ namespace BriroRen
         /// <summary>
         /// Commits the paper when the form closes, through the Finish button or any other close.
         /// saveQuestion runs first so edits to the question on screen reach qn before anything is
-        /// written. The connection is opened before the examName check, so an empty name still
-        /// opens it but never closes it.
+        /// written. The connection is opened only when there is an exam name to save under.
         /// </summary>
         private void ExamCreationForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             saveQuestion(); //save the last question of the exam paper
-            conn.Open();
 
             if (examName != "")
             {
+                conn.Open();
                 int TotalMarks = 0;
                 //to check whether the students really wish to exit the exam creation page
                 if (MessageBox.Show("Are you sure to finish and exit the current page?", "Exit Page", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -787,72 +789,92 @@ namespace BriroRen
                     string examCode = examName ?? "";
                     string username = acc_username ?? "";
 
-                    // CREATE TABLE fails if the table already exists. Closing twice for the same
-                    // exam name therefore throws here, before any rows are inserted. OptionsAns is
-                    // varchar(6), just enough for an MRQ that marks all six letters "ABCDEF".
-                    // QuestionType varchar(3) fits "MCQ", "MRQ" and "SE".
-                    cmd = new SqlCommand("Create Table " + tableName + " (QuestionNo int, QuestionType varchar(3), QuestionTitle varchar(max), OptionA varchar(max), OptionB varchar(max), OptionC varchar(max), OptionD varchar(max), OptionE varchar(max), OptionF varchar(max), RandomisedQuestion int, RandomisedOptions int, OptionsAns varchar(6), Mark int)", conn);
-                    cmd.ExecuteNonQuery();
-
-                    int randOptions = 0;
-                    //insert all the questions, answer options and the answer to the database for the students who will take the exam later
-                    for (int i = 0; i < total_question; i++)
+                    // The table, its rows, the total and the hold are written in one transaction,
+                    // so a save that fails partway leaves none of them behind.
+                    SqlTransaction transaction = conn.BeginTransaction();
+                    try
                     {
-                        // The two branches differ only in randOptions (1 or 0). The same insert
-                        // runs and the mark is added in both.
-                        if (qn[i].RandOptions == true)//randomise answer options
-                        {
-                            randOptions = 1;
-                            // A new command is built for every row so each one starts with an
-                            // empty parameter list. addQuestionParameters adds the parameters to
-                            // whatever cmd currently holds.
-                            cmd = new SqlCommand("Insert into " + tableName + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
-                            addQuestionParameters(i, randOptions);
-                            cmd.ExecuteNonQuery();
-                            TotalMarks += qn[i].Mark;
-                        }
-                        else //don't randomise answer options
-                        {
-                            randOptions = 0;
-                            cmd = new SqlCommand("Insert into " + tableName + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
-                            addQuestionParameters(i, randOptions);
-                            cmd.ExecuteNonQuery();
-                            TotalMarks += qn[i].Mark;
-                        }
-                    }
-                    // TotalMarks is the sum of Mark over the saved questions. For example, marks
-                    // 2, 3 and 5 give 10. It is an int built in code, so it is put into the text
-                    // as a number and only the exam code is a parameter. This assumes a row for
-                    // the exam already exists in CreatedExamPaperDetailsTb; if none matches,
-                    // nothing is updated.
-                    cmd = new SqlCommand("Update CreatedExamPaperDetailsTb Set TotalMarks = " + Convert.ToString(TotalMarks) + " Where Exam_Code = @ExamCode", conn);
-                    cmd.Parameters.AddWithValue("@ExamCode", examCode);
-                    cmd.ExecuteNonQuery(); //update total marks
-                    cmd = new SqlCommand("Select ExamPapersHold from RegistrationTb Where User_Username = @Username", conn);
-                    cmd.Parameters.AddWithValue("@Username", username);
-                    SqlDataAdapter adpt = new SqlDataAdapter(cmd);
-                    DataTable dt = new DataTable();
-                    adpt.Fill(dt); //to update the exam paper no which the students can open back later
-
-                    // Rows[0] assumes the account exists. With no matching user, the table is
-                    // empty and this throws. A NULL column converts to "" here, so NULL and empty
-                    // are treated the same way.
-                    if (Convert.ToString(dt.Rows[0][0]) == "") //on-going exam paper hold is empty
-                    {
-                        cmd = new SqlCommand("Update RegistrationTb Set ExamPapersHold = @ExamCode Where User_Username = @Username", conn);
-                        cmd.Parameters.AddWithValue("@ExamCode", examCode);
-                        cmd.Parameters.AddWithValue("@Username", username);
+                        // CREATE TABLE fails if the table already exists. Closing twice for the same
+                        // exam name therefore throws here, before any rows are inserted. OptionsAns is
+                        // varchar(6), just enough for an MRQ that marks all six letters "ABCDEF".
+                        // QuestionType varchar(3) fits "MCQ", "MRQ" and "SE".
+                        cmd = new SqlCommand("Create Table " + tableName + " (QuestionNo int, QuestionType varchar(3), QuestionTitle varchar(max), OptionA varchar(max), OptionB varchar(max), OptionC varchar(max), OptionD varchar(max), OptionE varchar(max), OptionF varchar(max), RandomisedQuestion int, RandomisedOptions int, OptionsAns varchar(6), Mark int)", conn);
+                        cmd.Transaction = transaction;
                         cmd.ExecuteNonQuery();
-                    }
-                    else //append this exam paper number for other exam papers user already accessed before
-                    {
-                        // ExamPapersHold is kept as a comma-separated list of exam codes. For
-                        // example, "E1" becomes "E1,E2". The first code is stored on its own
-                        // (branch above) so the list never starts with a comma.
-                        cmd = new SqlCommand("Update RegistrationTb Set ExamPapersHold = ExamPapersHold + ',' + @ExamCode Where User_Username = @Username ", conn);
+
+                        int randOptions = 0;
+                        //insert all the questions, answer options and the answer to the database for the students who will take the exam later
+                        for (int i = 0; i < total_question; i++)
+                        {
+                            // The two branches differ only in randOptions (1 or 0). The same insert
+                            // runs and the mark is added in both.
+                            if (qn[i].RandOptions == true)//randomise answer options
+                            {
+                                randOptions = 1;
+                                // A new command is built for every row so each one starts with an
+                                // empty parameter list. addQuestionParameters adds the parameters to
+                                // whatever cmd currently holds.
+                                cmd = new SqlCommand("Insert into " + tableName + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
+                                cmd.Transaction = transaction;
+                                addQuestionParameters(i, randOptions);
+                                cmd.ExecuteNonQuery();
+                                TotalMarks += qn[i].Mark;
+                            }
+                            else //don't randomise answer options
+                            {
+                                randOptions = 0;
+                                cmd = new SqlCommand("Insert into " + tableName + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
+                                cmd.Transaction = transaction;
+                                addQuestionParameters(i, randOptions);
+                                cmd.ExecuteNonQuery();
+                                TotalMarks += qn[i].Mark;
+                            }
+                        }
+                        // TotalMarks is the sum of Mark over the saved questions. For example, marks
+                        // 2, 3 and 5 give 10. It is an int built in code, so it is put into the text
+                        // as a number and only the exam code is a parameter. This assumes a row for
+                        // the exam already exists in CreatedExamPaperDetailsTb; if none matches,
+                        // nothing is updated.
+                        cmd = new SqlCommand("Update CreatedExamPaperDetailsTb Set TotalMarks = " + Convert.ToString(TotalMarks) + " Where Exam_Code = @ExamCode", conn);
+                        cmd.Transaction = transaction;
                         cmd.Parameters.AddWithValue("@ExamCode", examCode);
+                        cmd.ExecuteNonQuery(); //update total marks
+                        cmd = new SqlCommand("Select ExamPapersHold from RegistrationTb Where User_Username = @Username", conn);
+                        cmd.Transaction = transaction;
                         cmd.Parameters.AddWithValue("@Username", username);
-                        cmd.ExecuteNonQuery();
+                        SqlDataAdapter adpt = new SqlDataAdapter(cmd);
+                        DataTable dt = new DataTable();
+                        adpt.Fill(dt); //to update the exam paper no which the students can open back later
+
+                        // Rows[0] assumes the account exists. With no matching user, the table is
+                        // empty and this throws. A NULL column converts to "" here, so NULL and empty
+                        // are treated the same way.
+                        if (Convert.ToString(dt.Rows[0][0]) == "") //on-going exam paper hold is empty
+                        {
+                            cmd = new SqlCommand("Update RegistrationTb Set ExamPapersHold = @ExamCode Where User_Username = @Username", conn);
+                            cmd.Transaction = transaction;
+                            cmd.Parameters.AddWithValue("@ExamCode", examCode);
+                            cmd.Parameters.AddWithValue("@Username", username);
+                            cmd.ExecuteNonQuery();
+                        }
+                        else //append this exam paper number for other exam papers user already accessed before
+                        {
+                            // ExamPapersHold is kept as a comma-separated list of exam codes. For
+                            // example, "E1" becomes "E1,E2". The first code is stored on its own
+                            // (branch above) so the list never starts with a comma.
+                            cmd = new SqlCommand("Update RegistrationTb Set ExamPapersHold = ExamPapersHold + ',' + @ExamCode Where User_Username = @Username ", conn);
+                            cmd.Transaction = transaction;
+                            cmd.Parameters.AddWithValue("@ExamCode", examCode);
+                            cmd.Parameters.AddWithValue("@Username", username);
+                            cmd.ExecuteNonQuery();
+                        }
+                        transaction.Commit();
+                    }
+                    catch
+                    {
+                        transaction.Rollback();
+                        conn.Close();
+                        throw;
                     }
 
                     //inform students that they can open back the saved questions later

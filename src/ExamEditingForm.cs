@@ -287,6 +287,14 @@ namespace BriroRen
             chkCorrectAnsD.Checked = false;
             chkCorrectAnsE.Checked = false;
             chkCorrectAnsF.Checked = false;
+            // An answered MCQ disables the other answer boxes, so all six are enabled again for
+            // the next question.
+            chkCorrectAnsA.Enabled = true;
+            chkCorrectAnsB.Enabled = true;
+            chkCorrectAnsC.Enabled = true;
+            chkCorrectAnsD.Enabled = true;
+            chkCorrectAnsE.Enabled = true;
+            chkCorrectAnsF.Enabled = true;
             numMark.Value = 0;
         }
 
@@ -1087,39 +1095,57 @@ namespace BriroRen
                     {
                         // Existing rows are removed, and every question in use is then inserted
                         // again. Questions are renumbered 0..n-1, the same numbering used to index
-                        // slots when loading.
-                        command.ExecuteNonQuery();
-
-                        for (int z = 0; z < total_question; z++)
+                        // slots when loading. It is one transaction, so a save that fails partway
+                        // leaves the old questions in place.
+                        SqlTransaction transaction = conn.BeginTransaction();
+                        try
                         {
-                            if (qn[z].RandOptions == true)
-                            {
-                                r = 1;
-                                command = new SqlCommand("Insert into " + examTable() + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) " +
-                                    "Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
-                                addQuestionParameters(command, z, r);
-                                command.ExecuteNonQuery();
-                                // The total is the sum of all saved marks. For example, marks 2, 3
-                                // and 5 give 10. It is added to the field's current value.
-                                totalMarks += qn[z].Mark;
-                            }
-                            else
-                            {
-                                r = 0;
-                                command = new SqlCommand("Insert into " + examTable() + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) " +
-                                    "Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
-                                addQuestionParameters(command, z, r);
-                                command.ExecuteNonQuery();
-                                totalMarks += qn[z].Mark;
-                            }
-                        }
+                            command.Transaction = transaction;
+                            command.ExecuteNonQuery();
 
-                        // The paper's total is updated using parameters, so the exam code is never
-                        // pasted into the SQL text.
-                        command = new SqlCommand("Update CreatedExamPaperDetailsTb Set TotalMarks = @TotalMarks Where Exam_Code = @ExamCode", conn);
-                        command.Parameters.AddWithValue("@TotalMarks", Convert.ToString(totalMarks));
-                        command.Parameters.AddWithValue("@ExamCode", (object)x ?? DBNull.Value);
-                        command.ExecuteNonQuery();
+                            for (int z = 0; z < total_question; z++)
+                            {
+                                if (qn[z].RandOptions == true)
+                                {
+                                    r = 1;
+                                    command = new SqlCommand("Insert into " + examTable() + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) " +
+                                        "Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
+                                    command.Transaction = transaction;
+                                    addQuestionParameters(command, z, r);
+                                    command.ExecuteNonQuery();
+                                    // The total is the sum of all saved marks. For example, marks 2, 3
+                                    // and 5 give 10. It is added to the field's current value.
+                                    totalMarks += qn[z].Mark;
+                                }
+                                else
+                                {
+                                    r = 0;
+                                    command = new SqlCommand("Insert into " + examTable() + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) " +
+                                        "Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
+                                    command.Transaction = transaction;
+                                    addQuestionParameters(command, z, r);
+                                    command.ExecuteNonQuery();
+                                    totalMarks += qn[z].Mark;
+                                }
+                            }
+
+                            // The paper's total is updated using parameters, so the exam code is never
+                            // pasted into the SQL text.
+                            command = new SqlCommand("Update CreatedExamPaperDetailsTb Set TotalMarks = @TotalMarks Where Exam_Code = @ExamCode", conn);
+                            command.Transaction = transaction;
+                            command.Parameters.AddWithValue("@TotalMarks", Convert.ToString(totalMarks));
+                            command.Parameters.AddWithValue("@ExamCode", (object)x ?? DBNull.Value);
+                            command.ExecuteNonQuery();
+                            transaction.Commit();
+                        }
+                        catch
+                        {
+                            // Nothing of the failed save is kept, not even the marks it added up.
+                            transaction.Rollback();
+                            totalMarks = 0;
+                            conn.Close();
+                            throw;
+                        }
 
                         // With no questions, the table is emptied and the total is set to the
                         // starting value of totalMarks, with no confirmation shown.

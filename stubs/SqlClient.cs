@@ -20,6 +20,17 @@ namespace System.Data.SqlClient
         public void Open() { Sqlite.Open(); }
 
         public void Close() { Sqlite.Close(); }
+
+        public SqlTransaction BeginTransaction() { return new SqlTransaction { Sqlite = Sqlite.BeginTransaction() }; }
+    }
+
+    public class SqlTransaction
+    {
+        internal SqliteTransaction Sqlite;
+
+        public void Commit() { Sqlite.Commit(); }
+
+        public void Rollback() { Sqlite.Rollback(); }
     }
 
     public class SqlCommand
@@ -32,6 +43,8 @@ namespace System.Data.SqlClient
         }
 
         public SqliteParameterCollection Parameters { get { return Sqlite.Parameters; } }
+
+        public SqlTransaction Transaction { set { Sqlite.Transaction = value.Sqlite; } }
 
         public int ExecuteNonQuery() { return Sqlite.ExecuteNonQuery(); }
 

@@ -40,6 +40,12 @@ namespace BriroRen.Tests
                 Assert.Equal("Explain recursion.", Get<TextBox>(form, "txtQuestion").Text);
                 Assert.False(Get<TextBox>(form, "txtOptionA").Visible);
                 Assert.Equal(5, Get<NumericUpDown>(form, "numMark").Value);
+
+                // an answered MCQ, then the essay, then a new MCQ: every answer box can be ticked again
+                Select(form, 0);
+                Select(form, 2);
+                Click(form, "btnNewMCQ");
+                Assert.All("ABCDEF", letter => Assert.True(Get<CheckBox>(form, "chkCorrectAns" + letter).Enabled));
             }
             finally { form.Dispose(); }
         }
@@ -76,6 +82,26 @@ namespace BriroRen.Tests
             Answering(() => Click(form, "btnFinish"), "Yes");
             Assert.Equal("CS01,MA02", Scalar("select ExamPapersHold from RegistrationTb where User_Username = 'alice'"));
             Assert.Equal("0", Scalar("select RandomisedQuestion from [MA02Tb]"));
+        }
+
+        [Fact]
+        public void A_save_that_fails_partway_writes_nothing()
+        {
+            FreshDatabase();
+            Execute("create trigger hold_fails before update on RegistrationTb begin select raise(abort, 'disk full'); end");
+            var form = Shown(new ExamCreationForm { acc_username = "alice", examName = "CS01" });
+            try
+            {
+                Click(form, "btnNewSE");
+                Write(form, "Explain recursion.", 4);
+
+                Assert.Contains("disk full", Failure(() => Answering(() => Click(form, "btnFinish"), "Yes")).Message);
+
+                Assert.False(form.IsDisposed);
+                Assert.Equal("0", Scalar("select count(*) from sqlite_master where name = 'CS01Tb'"));
+                Assert.Equal("0", Scalar("select TotalMarks from CreatedExamPaperDetailsTb where Exam_Code = 'CS01'"));
+            }
+            finally { form.Dispose(); }
         }
 
         [Fact]

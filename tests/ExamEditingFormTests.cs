@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static BriroRen.Tests.Ui;
@@ -42,7 +43,10 @@ namespace BriroRen.Tests
             Answering(() => Click(form, "btnDelete"), "Yes");
             Assert.Equal(2, Get<ListBox>(form, "listQuestion").Items.Count);
             Assert.Equal("Explain recursion.", Get<TextBox>(form, "txtQuestion").Text);
+            Select(form, 0);
+            Select(form, 1);
             Click(form, "btnNewMCQ");
+            Assert.All("ABCDEF", letter => Assert.True(Get<CheckBox>(form, "chkCorrectAns" + letter).Enabled));
             Write(form, "Pick one.", 4, "x", "y");
             Tick(form, "B");
 
@@ -54,6 +58,29 @@ namespace BriroRen.Tests
                 + "1|SE|Explain recursion.|||||||0|0||5\n"
                 + "2|MCQ|Pick one.|x|y|||||0|0|B|4", Rows());
             Assert.Equal("11", Scalar("select TotalMarks from CreatedExamPaperDetailsTb where Exam_Code = 'CS01'"));
+        }
+
+        [Fact]
+        public void A_save_that_fails_partway_keeps_the_old_questions()
+        {
+            var form = OpenSavedPaper(0);
+            string before = Rows();
+            Execute("create trigger insert_fails before insert on [CS01Tb] when NEW.QuestionNo = 1 begin select raise(abort, 'disk full'); end");
+            Select(form, 2);
+            Get<TextBox>(form, "txtQuestion").Text = "Changed.";
+
+            Assert.Contains("disk full", Failure(() => Answering(() => Click(form, "btnFinish"), "Yes", "Yes")).Message);
+
+            Assert.Equal(before, Rows());
+            Assert.Equal("0", Scalar("select TotalMarks from CreatedExamPaperDetailsTb where Exam_Code = 'CS01'"));
+
+            // saving again (Mono's second Close skips FormClosing, so it is raised directly) counts each mark once
+            Execute("drop trigger insert_fails");
+            var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            Answering(() => typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { closing }), "Yes", "Yes");
+            Assert.Equal("Changed.", Scalar("select QuestionTitle from [CS01Tb] where QuestionNo = 2"));
+            Assert.Equal("10", Scalar("select TotalMarks from CreatedExamPaperDetailsTb where Exam_Code = 'CS01'"));
+            form.Dispose();
         }
 
         [Fact]

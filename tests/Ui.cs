@@ -90,6 +90,17 @@ namespace BriroRen.Tests
             return shown;
         }
 
+        /// <summary>Runs action and returns the exception that a handler on screen raised, which WinForms hands to Application.ThreadException.</summary>
+        public static Exception Failure(Action action)
+        {
+            Exception failure = null;
+            System.Threading.ThreadExceptionEventHandler record = (s, e) => failure = e.Exception;
+            Application.ThreadException += record;
+            try { action(); }
+            finally { Application.ThreadException -= record; }
+            return failure;
+        }
+
         /// <summary>A new database file for the screens to use (EXAM_DB), with the schema and its sample rows.</summary>
         public static void FreshDatabase()
         {
