@@ -59,45 +59,45 @@ namespace BriroRen
             this.Hide();
             cmd = new SqlCommand("Select ExamPapersHold from RegistrationTb Where User_Username = @username", conn);
             cmd.Parameters.AddWithValue("@username", acc_username ?? "");
-            SqlDataAdapter test = new SqlDataAdapter(cmd);
+            SqlDataAdapter adapter = new SqlDataAdapter(cmd);
             dt = new DataTable();
-            test.Fill(dt);
+            adapter.Fill(dt);
             // An empty or NULL ExamPapersHold means no papers, so the list stays empty and
             // examCode gets nothing.
             if (Convert.ToString(dt.Rows[0][0]) != "")
             {
-                string arrayDisplay = Convert.ToString(dt.Rows[0][0]);
+                string papersHold = Convert.ToString(dt.Rows[0][0]);
                 // Example: "CS01,MA02" splits into two codes, which are queried one by one in
                 // stored order.
-                exCode = arrayDisplay.Split(',');
+                exCode = papersHold.Split(',');
                 dt = new DataTable();
-                for (int run = 0; run < exCode.Length; run++)
+                for (int i = 0; i < exCode.Length; i++)
                 {
                     cmd = new SqlCommand("Select * from CreatedExamPaperDetailsTb Where Exam_Code = @code",
                         conn);
-                    cmd.Parameters.AddWithValue("@code", exCode[run]);
-                    test = new SqlDataAdapter(cmd);
+                    cmd.Parameters.AddWithValue("@code", exCode[i]);
+                    adapter = new SqlDataAdapter(cmd);
                     // Every Fill appends into the same dt, so dt collects the detail rows of all
                     // held papers together.
                     // examCode is kept in the same order as the items in listMyPaper.
                     // SelectedIndexChanged uses the list index to find a paper's code here, so a
                     // code with no detail row, which gets no item, gets no entry either.
-                    if (test.Fill(dt) > 0)
-                        examCode.Add(exCode[run]);
+                    if (adapter.Fill(dt) > 0)
+                        examCode.Add(exCode[i]);
                 }
 
-                for (int test5 = 0; test5 < dt.Rows.Count; test5++)
+                for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     // Column 9 holds the setter's username. A paper this user set is marked with
                     // the " (Your Paper)" suffix, and btnDownload_Click checks for that exact
                     // suffix.
-                    if (Convert.ToString(dt.Rows[test5][9]) != acc_username)
+                    if (Convert.ToString(dt.Rows[i][9]) != acc_username)
                     {
-                        listMyPaper.Items.Add(Convert.ToString(dt.Rows[test5][0]));
+                        listMyPaper.Items.Add(Convert.ToString(dt.Rows[i][0]));
                     }
                     else
                     {
-                        listMyPaper.Items.Add(Convert.ToString(dt.Rows[test5][0]) + " (Your Paper)");
+                        listMyPaper.Items.Add(Convert.ToString(dt.Rows[i][0]) + " (Your Paper)");
                     }
                 }
             }
@@ -128,69 +128,69 @@ namespace BriroRen
                 try
                 {
                     conn.Open();
-                    DataTable dt4 = new DataTable();
+                    DataTable setter = new DataTable();
                     cmd = new SqlCommand(
                         "Select * from CreatedExamPaperDetailsTb Where Exam_Code = @code", conn);
                     // The selected index is looked up in examCode, so the two collections must
                     // stay aligned position for position.
                     cmd.Parameters.AddWithValue("@code", examCode[selectedROW]);
-                    DataTable dt2 = new DataTable();
-                    SqlDataAdapter test2 = new SqlDataAdapter(cmd);
-                    test2.Fill(dt2);
-                    if (dt2.Rows.Count > 0)
+                    DataTable paper = new DataTable();
+                    SqlDataAdapter adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(paper);
+                    if (paper.Rows.Count > 0)
                     {
                         cmd = new SqlCommand(
                             "Select User_FirstName, User_LastName from RegistrationTb Where User_Username = @username", conn);
                         // The setter's username from column 9 is used to fetch their first and
                         // last name from RegistrationTb.
-                        cmd.Parameters.AddWithValue("@username", Convert.ToString(dt2.Rows[0][9]));
-                        test2 = new SqlDataAdapter(cmd);
-                        test2.Fill(dt4);
+                        cmd.Parameters.AddWithValue("@username", Convert.ToString(paper.Rows[0][9]));
+                        adapter = new SqlDataAdapter(cmd);
+                        adapter.Fill(setter);
                         conn.Close();
                         // Columns 6 and 7 hold the start and end times as "HH:mm" text. Only the
                         // hour and minute parts are used.
-                        string duration = Convert.ToString(dt2.Rows[0][6]);
-                        string[] startEx = duration.Split(':');
-                        string duration2 = Convert.ToString(dt2.Rows[0][7]);
-                        string[] endEx = duration2.Split(':');
+                        string startTime = Convert.ToString(paper.Rows[0][6]);
+                        string[] startEx = startTime.Split(':');
+                        string endTime = Convert.ToString(paper.Rows[0][7]);
+                        string[] endEx = endTime.Split(':');
 
                         // Example: 13:00 to 15:30 gives (15-13)*60 + 30-0 = 150 minutes.
-                        int durationTest = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
-                                           Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
+                        int minutes = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
+                                      Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
 
                         // 150 minutes shows as "(2 hours 30 minutes)" and 90 minutes as "(1 hour
                         // 30 minutes)". Exactly 60 minutes, or anything less, falls through to the
                         // plain minutes form, for example "(60minutes)".
-                        if (durationTest > 60 && durationTest < 120)
+                        if (minutes > 60 && minutes < 120)
                         {
-                            ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hour " +
-                                                       Convert.ToString(durationTest % 60) + " minutes)";
+                            ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hour " +
+                                                       Convert.ToString(minutes % 60) + " minutes)";
                         }
-                        else if (durationTest >= 120)
+                        else if (minutes >= 120)
                         {
-                            ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hours " +
-                                                       Convert.ToString(durationTest % 60) + " minutes)";
+                            ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hours " +
+                                                       Convert.ToString(minutes % 60) + " minutes)";
                         }
                         else
                         {
-                            ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest) + "minutes)";
+                            ExamDurationDisplay.Text = "(" + Convert.ToString(minutes) + "minutes)";
                         }
 
                         // Column layout used here: 0 name, 1 date, 3 recording, 4 other details, 5
                         // exam code, 10 total marks.
-                        ExamNameDisplay.Text = Convert.ToString(dt2.Rows[0][0]);
-                        ExamDateDisplay.Text = Convert.ToString(dt2.Rows[0][1]);
-                        ExamStartTimeDisplay.Text = Convert.ToString(dt2.Rows[0][6]);
+                        ExamNameDisplay.Text = Convert.ToString(paper.Rows[0][0]);
+                        ExamDateDisplay.Text = Convert.ToString(paper.Rows[0][1]);
+                        ExamStartTimeDisplay.Text = Convert.ToString(paper.Rows[0][6]);
                         lblTo.Show();
-                        ExamEndTimeDisplay.Text = Convert.ToString(dt2.Rows[0][7]);
-                        RecordingDisplay.Text = Convert.ToString(dt2.Rows[0][3]);
-                        OtherDetailsDisplay.Text = Convert.ToString(dt2.Rows[0][4]);
+                        ExamEndTimeDisplay.Text = Convert.ToString(paper.Rows[0][7]);
+                        RecordingDisplay.Text = Convert.ToString(paper.Rows[0][3]);
+                        OtherDetailsDisplay.Text = Convert.ToString(paper.Rows[0][4]);
                         // The second selected column (last name) is placed before the first (first
                         // name).
-                        ExamSetterDisplay.Text = Convert.ToString(dt4.Rows[0][1]) + " " +
-                                                 Convert.ToString(dt4.Rows[0][0]);
-                        ExamCodeDisplay.Text = Convert.ToString(dt2.Rows[0][5]);
-                        MarkDisplay.Text = Convert.ToString(dt2.Rows[0][10] + " marks");
+                        ExamSetterDisplay.Text = Convert.ToString(setter.Rows[0][1]) + " " +
+                                                 Convert.ToString(setter.Rows[0][0]);
+                        ExamCodeDisplay.Text = Convert.ToString(paper.Rows[0][5]);
+                        MarkDisplay.Text = paper.Rows[0][10] + " marks";
                     }
                     else
                     {
@@ -204,57 +204,56 @@ namespace BriroRen
                 }
                 catch
                 {
-                    DataTable dt4 = new DataTable();
-                    SqlDataAdapter test2;
+                    DataTable setter = new DataTable();
                     cmd = new SqlCommand(
                         "Select * from CreatedExamPaperDetailsTb Where Exam_Code = @code", conn);
                     cmd.Parameters.AddWithValue("@code", examCode[selectedROW]);
-                    DataTable dt2 = new DataTable();
-                    SqlDataAdapter test3 = new SqlDataAdapter(cmd);
-                    test3.Fill(dt2);
-                    if (dt2.Rows.Count > 0)
+                    DataTable paper = new DataTable();
+                    SqlDataAdapter adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(paper);
+                    if (paper.Rows.Count > 0)
                     {
                         cmd = new SqlCommand(
                             "Select User_FirstName, User_LastName from RegistrationTb Where User_Username = @username", conn);
-                        cmd.Parameters.AddWithValue("@username", Convert.ToString(dt2.Rows[0][9]));
-                        test2 = new SqlDataAdapter(cmd);
-                        test2.Fill(dt4);
+                        cmd.Parameters.AddWithValue("@username", Convert.ToString(paper.Rows[0][9]));
+                        adapter = new SqlDataAdapter(cmd);
+                        adapter.Fill(setter);
                         conn.Close();
-                        string duration = Convert.ToString(dt2.Rows[0][6]);
-                        string[] startEx = duration.Split(':');
-                        string duration2 = Convert.ToString(dt2.Rows[0][7]);
-                        string[] endEx = duration2.Split(':');
+                        string startTime = Convert.ToString(paper.Rows[0][6]);
+                        string[] startEx = startTime.Split(':');
+                        string endTime = Convert.ToString(paper.Rows[0][7]);
+                        string[] endEx = endTime.Split(':');
 
-                        int durationTest = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
-                                           Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
+                        int minutes = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
+                                      Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
 
-                        if (durationTest > 60 && durationTest < 120)
+                        if (minutes > 60 && minutes < 120)
                         {
-                            ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hour " +
-                                                       Convert.ToString(durationTest % 60) + " minutes)";
+                            ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hour " +
+                                                       Convert.ToString(minutes % 60) + " minutes)";
                         }
-                        else if (durationTest >= 120)
+                        else if (minutes >= 120)
                         {
-                            ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hours " +
-                                                       Convert.ToString(durationTest % 60) + " minutes)";
+                            ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hours " +
+                                                       Convert.ToString(minutes % 60) + " minutes)";
                         }
                         else
                         {
-                            ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest) + "minutes)";
+                            ExamDurationDisplay.Text = "(" + Convert.ToString(minutes) + "minutes)";
                         }
 
 
-                        ExamNameDisplay.Text = Convert.ToString(dt2.Rows[0][0]);
-                        ExamDateDisplay.Text = Convert.ToString(dt2.Rows[0][1]);
-                        ExamStartTimeDisplay.Text = Convert.ToString(dt2.Rows[0][6]);
+                        ExamNameDisplay.Text = Convert.ToString(paper.Rows[0][0]);
+                        ExamDateDisplay.Text = Convert.ToString(paper.Rows[0][1]);
+                        ExamStartTimeDisplay.Text = Convert.ToString(paper.Rows[0][6]);
                         lblTo.Show();
-                        ExamEndTimeDisplay.Text = Convert.ToString(dt2.Rows[0][7]);
-                        RecordingDisplay.Text = Convert.ToString(dt2.Rows[0][3]);
-                        OtherDetailsDisplay.Text = Convert.ToString(dt2.Rows[0][4]);
-                        ExamSetterDisplay.Text = Convert.ToString(dt4.Rows[0][1]) + " " +
-                                                 Convert.ToString(dt4.Rows[0][0]);
-                        ExamCodeDisplay.Text = Convert.ToString(dt2.Rows[0][5]);
-                        MarkDisplay.Text = Convert.ToString(dt2.Rows[0][10] + " marks");
+                        ExamEndTimeDisplay.Text = Convert.ToString(paper.Rows[0][7]);
+                        RecordingDisplay.Text = Convert.ToString(paper.Rows[0][3]);
+                        OtherDetailsDisplay.Text = Convert.ToString(paper.Rows[0][4]);
+                        ExamSetterDisplay.Text = Convert.ToString(setter.Rows[0][1]) + " " +
+                                                 Convert.ToString(setter.Rows[0][0]);
+                        ExamCodeDisplay.Text = Convert.ToString(paper.Rows[0][5]);
+                        MarkDisplay.Text = paper.Rows[0][10] + " marks";
                     }
                     else
                     {
@@ -281,16 +280,16 @@ namespace BriroRen
                 conn.Open();
                 cmd = new SqlCommand("Select * from CreatedExamPaperDetailsTb Where Exam_Code = @code", conn);
                 cmd.Parameters.AddWithValue("@code", txtSearchBox.Text);
-                SqlDataAdapter test = new SqlDataAdapter(cmd);
-                DataTable dt5 = new DataTable();
-                test.Fill(dt5);
+                SqlDataAdapter adapter = new SqlDataAdapter(cmd);
+                DataTable paper = new DataTable();
+                adapter.Fill(paper);
                 conn.Close();
-                if (dt5.Rows.Count > 0)
+                if (paper.Rows.Count > 0)
                 {
                     // listDownloadPaper shows the exam name, while downloadableExam keeps the code
                     // at the same index. The same code can be added more than once.
-                    listDownloadPaper.Items.Add(Convert.ToString(dt5.Rows[0][0]));
-                    downloadableExam.Add(Convert.ToString(dt5.Rows[0][5]));
+                    listDownloadPaper.Items.Add(Convert.ToString(paper.Rows[0][0]));
+                    downloadableExam.Add(Convert.ToString(paper.Rows[0][5]));
                     // The box is cleared only on a hit, so a mistyped code stays in place to be
                     // corrected.
                     txtSearchBox.Clear();
@@ -333,11 +332,11 @@ namespace BriroRen
                     cmd = new SqlCommand(
                         "Select * from CreatedExamPaperDetailsTb Where Exam_Code = @code", conn);
                     cmd.Parameters.AddWithValue("@code", downloadableExam[selectedROW]);
-                    DataTable dt3 = new DataTable();
-                    DataTable dt4 = new DataTable();
-                    SqlDataAdapter test = new SqlDataAdapter(cmd);
-                    test.Fill(dt4);
-                    if (dt4.Rows.Count == 0)
+                    DataTable setter = new DataTable();
+                    DataTable paper = new DataTable();
+                    SqlDataAdapter adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(paper);
+                    if (paper.Rows.Count == 0)
                     {
                         // A paper deleted after it was searched leaves the list, as a deleted held
                         // paper does, and cannot be downloaded.
@@ -351,92 +350,92 @@ namespace BriroRen
                     }
                     cmd = new SqlCommand(
                         "Select User_FirstName, User_LastName from RegistrationTb Where User_Username = @username", conn);
-                    cmd.Parameters.AddWithValue("@username", Convert.ToString(dt4.Rows[0][9]));
-                    test = new SqlDataAdapter(cmd);
-                    test.Fill(dt3);
+                    cmd.Parameters.AddWithValue("@username", Convert.ToString(paper.Rows[0][9]));
+                    adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(setter);
                     conn.Close();
-                    string duration = Convert.ToString(dt4.Rows[0][6]);
-                    string[] startEx = duration.Split(':');
-                    string duration2 = Convert.ToString(dt4.Rows[0][7]);
-                    string[] endEx = duration2.Split(':');
+                    string startTime = Convert.ToString(paper.Rows[0][6]);
+                    string[] startEx = startTime.Split(':');
+                    string endTime = Convert.ToString(paper.Rows[0][7]);
+                    string[] endEx = endTime.Split(':');
 
-                    int durationTest = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
-                                       Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
+                    int minutes = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
+                                  Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
 
-                    if (durationTest > 60 && durationTest < 120)
+                    if (minutes > 60 && minutes < 120)
                     {
-                        ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hour " +
-                                                   Convert.ToString(durationTest % 60) + " minutes)";
+                        ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hour " +
+                                                   Convert.ToString(minutes % 60) + " minutes)";
                     }
-                    else if (durationTest >= 120)
+                    else if (minutes >= 120)
                     {
-                        ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hours " +
-                                                   Convert.ToString(durationTest % 60) + " minutes)";
+                        ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hours " +
+                                                   Convert.ToString(minutes % 60) + " minutes)";
                     }
                     else
                     {
-                        ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest) + "minutes)";
+                        ExamDurationDisplay.Text = "(" + Convert.ToString(minutes) + "minutes)";
                     }
 
-                    ExamNameDisplay.Text = Convert.ToString(dt4.Rows[0][0]);
-                    ExamDateDisplay.Text = Convert.ToString(dt4.Rows[0][1]);
-                    ExamStartTimeDisplay.Text = Convert.ToString(dt4.Rows[0][6]);
+                    ExamNameDisplay.Text = Convert.ToString(paper.Rows[0][0]);
+                    ExamDateDisplay.Text = Convert.ToString(paper.Rows[0][1]);
+                    ExamStartTimeDisplay.Text = Convert.ToString(paper.Rows[0][6]);
                     lblTo.Show();
-                    ExamEndTimeDisplay.Text = Convert.ToString(dt4.Rows[0][7]);
-                    RecordingDisplay.Text = Convert.ToString(dt4.Rows[0][3]);
-                    OtherDetailsDisplay.Text = Convert.ToString(dt4.Rows[0][4]);
-                    ExamSetterDisplay.Text = Convert.ToString(dt3.Rows[0][1]) + " " + Convert.ToString(dt3.Rows[0][0]);
-                    ExamCodeDisplay.Text = Convert.ToString(dt4.Rows[0][5]);
-                    MarkDisplay.Text = Convert.ToString(dt4.Rows[0][10] + " marks");
+                    ExamEndTimeDisplay.Text = Convert.ToString(paper.Rows[0][7]);
+                    RecordingDisplay.Text = Convert.ToString(paper.Rows[0][3]);
+                    OtherDetailsDisplay.Text = Convert.ToString(paper.Rows[0][4]);
+                    ExamSetterDisplay.Text = Convert.ToString(setter.Rows[0][1]) + " " + Convert.ToString(setter.Rows[0][0]);
+                    ExamCodeDisplay.Text = Convert.ToString(paper.Rows[0][5]);
+                    MarkDisplay.Text = paper.Rows[0][10] + " marks";
                 }
                 catch
                 {
                     cmd = new SqlCommand(
                         "Select * from CreatedExamPaperDetailsTb Where Exam_Code = @code", conn);
                     cmd.Parameters.AddWithValue("@code", downloadableExam[selectedROW]);
-                    DataTable dt3 = new DataTable();
-                    DataTable dt4 = new DataTable();
-                    SqlDataAdapter test = new SqlDataAdapter(cmd);
-                    test.Fill(dt4);
+                    DataTable setter = new DataTable();
+                    DataTable paper = new DataTable();
+                    SqlDataAdapter adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(paper);
                     cmd = new SqlCommand(
                         "Select User_FirstName, User_LastName from RegistrationTb Where User_Username = @username", conn);
-                    cmd.Parameters.AddWithValue("@username", Convert.ToString(dt4.Rows[0][9]));
-                    test = new SqlDataAdapter(cmd);
-                    test.Fill(dt3);
+                    cmd.Parameters.AddWithValue("@username", Convert.ToString(paper.Rows[0][9]));
+                    adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(setter);
                     conn.Close();
-                    string duration = Convert.ToString(dt4.Rows[0][6]);
-                    string[] startEx = duration.Split(':');
-                    string duration2 = Convert.ToString(dt4.Rows[0][7]);
-                    string[] endEx = duration2.Split(':');
+                    string startTime = Convert.ToString(paper.Rows[0][6]);
+                    string[] startEx = startTime.Split(':');
+                    string endTime = Convert.ToString(paper.Rows[0][7]);
+                    string[] endEx = endTime.Split(':');
 
-                    int durationTest = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
-                                       Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
+                    int minutes = (Convert.ToInt32(endEx[0]) - Convert.ToInt32(startEx[0])) * 60 +
+                                  Convert.ToInt32(endEx[1]) - Convert.ToInt32(startEx[1]);
 
-                    if (durationTest > 60 && durationTest < 120)
+                    if (minutes > 60 && minutes < 120)
                     {
-                        ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hour " +
-                                                   Convert.ToString(durationTest % 60) + " minutes)";
+                        ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hour " +
+                                                   Convert.ToString(minutes % 60) + " minutes)";
                     }
-                    else if (durationTest >= 120)
+                    else if (minutes >= 120)
                     {
-                        ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest / 60) + " hours " +
-                                                   Convert.ToString(durationTest % 60) + " minutes)";
+                        ExamDurationDisplay.Text = "(" + Convert.ToString(minutes / 60) + " hours " +
+                                                   Convert.ToString(minutes % 60) + " minutes)";
                     }
                     else
                     {
-                        ExamDurationDisplay.Text = "(" + Convert.ToString(durationTest) + "minutes)";
+                        ExamDurationDisplay.Text = "(" + Convert.ToString(minutes) + "minutes)";
                     }
 
-                    ExamNameDisplay.Text = Convert.ToString(dt4.Rows[0][0]);
-                    ExamDateDisplay.Text = Convert.ToString(dt4.Rows[0][1]);
-                    ExamStartTimeDisplay.Text = Convert.ToString(dt4.Rows[0][6]);
+                    ExamNameDisplay.Text = Convert.ToString(paper.Rows[0][0]);
+                    ExamDateDisplay.Text = Convert.ToString(paper.Rows[0][1]);
+                    ExamStartTimeDisplay.Text = Convert.ToString(paper.Rows[0][6]);
                     lblTo.Show();
-                    ExamEndTimeDisplay.Text = Convert.ToString(dt4.Rows[0][7]);
-                    RecordingDisplay.Text = Convert.ToString(dt4.Rows[0][3]);
-                    OtherDetailsDisplay.Text = Convert.ToString(dt4.Rows[0][4]);
-                    ExamSetterDisplay.Text = Convert.ToString(dt3.Rows[0][1]) + " " + Convert.ToString(dt3.Rows[0][0]);
-                    ExamCodeDisplay.Text = Convert.ToString(dt4.Rows[0][5]);
-                    MarkDisplay.Text = Convert.ToString(dt4.Rows[0][10] + " marks");
+                    ExamEndTimeDisplay.Text = Convert.ToString(paper.Rows[0][7]);
+                    RecordingDisplay.Text = Convert.ToString(paper.Rows[0][3]);
+                    OtherDetailsDisplay.Text = Convert.ToString(paper.Rows[0][4]);
+                    ExamSetterDisplay.Text = Convert.ToString(setter.Rows[0][1]) + " " + Convert.ToString(setter.Rows[0][0]);
+                    ExamCodeDisplay.Text = Convert.ToString(paper.Rows[0][5]);
+                    MarkDisplay.Text = paper.Rows[0][10] + " marks";
                 }
             }
         }
@@ -462,9 +461,9 @@ namespace BriroRen
                 conn.Open();
                 cmd = new SqlCommand("Select ExamPapersHold from RegistrationTb Where User_Username = @username", conn);
                 cmd.Parameters.AddWithValue("@username", acc_username ?? "");
-                SqlDataAdapter test = new SqlDataAdapter(cmd);
+                SqlDataAdapter adapter = new SqlDataAdapter(cmd);
                 DataTable dt = new DataTable();
-                test.Fill(dt);
+                adapter.Fill(dt);
                 // An empty ExamPapersHold is set to the bare code. Otherwise ",code" is appended,
                 // so the stored value never starts with a comma and Load can split it cleanly.
                 if (Convert.ToString(dt.Rows[0][0]) == "")
@@ -483,9 +482,9 @@ namespace BriroRen
                 }
                 cmd = new SqlCommand("Select Downloaders from CreatedExamPaperDetailsTb Where Exam_Code = @code", conn);
                 cmd.Parameters.AddWithValue("@code", ExamCodeDisplay.Text);
-                test = new SqlDataAdapter(cmd);
+                adapter = new SqlDataAdapter(cmd);
                 dt = new DataTable();
-                test.Fill(dt);
+                adapter.Fill(dt);
                 // Downloaders follows the same comma-joined rule, listing usernames on the paper's
                 // row.
                 if (Convert.ToString(dt.Rows[0][0]) == "")
@@ -521,8 +520,8 @@ namespace BriroRen
 
         private void txtSearchBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 13 is Enter, so pressing it in the box runs the same search as the button.
-            if (e.KeyChar == 13)
+            // Pressing Enter in the box runs the same search as the button.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 btnSearch.PerformClick();
             }
