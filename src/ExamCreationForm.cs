@@ -230,8 +230,7 @@ namespace BriroRen
                     qn.RemoveAt(i);
                     // A fresh node replaces the removed one at the end, so qn keeps 200 slots and
                     // indexing by list position stays in range.
-                    QuestionNode q = new QuestionNode();
-                    qn.Add(q);
+                    qn.Add(new QuestionNode());
 
                     if (i < total_question - 1) //whenever you try to delete the question which is not the last question from the bottom
                     {
@@ -262,8 +261,7 @@ namespace BriroRen
                     {
                         listQuestion.Items.RemoveAt(total_question - 1);
                         qn.RemoveAt(total_question - 1);
-                        QuestionNode q = new QuestionNode();
-                        qn.Add(q);
+                        qn.Add(new QuestionNode());
                         curr_idx = total_question - 1;
 
                         // With no selection, the last question is removed. The one before it, if
@@ -414,13 +412,13 @@ namespace BriroRen
                 {
                     lblQuestionNo.Text = Convert.ToString(listQuestion.SelectedIndex + 1); //change the question number
                     // The mark is set after clearAll, because clearAll resets numMark.
-                    numMark.Value = Convert.ToDecimal(qn[curr_idx].Mark); //show the number of allocated marks
+                    numMark.Value = qn[curr_idx].Mark; //show the number of allocated marks
 
                     if (qn[listQuestion.SelectedIndex].QType == "MCQ" || qn[listQuestion.SelectedIndex].QType == "MRQ") //if the question is MCQ or MRQ
                     {
                         showWithOptions(); //show all the answer options together with the question panel
                         lblQuestionType.Show(); //show the question type
-                        lblQuestionType.Text = "(" + (Convert.ToString(qn[listQuestion.SelectedIndex].QType)) + ")";
+                        lblQuestionType.Text = "(" + qn[listQuestion.SelectedIndex].QType + ")";
                         txtQuestion.Text = qn[listQuestion.SelectedIndex].QuestionTitle; //show the question title
                         txtOptionA.Text = qn[listQuestion.SelectedIndex].OptionA; //show optionA
                         txtOptionB.Text = qn[listQuestion.SelectedIndex].OptionB; //show optionB
@@ -510,8 +508,7 @@ namespace BriroRen
             //initialise all to nothing
             for(int i = 0; i < 200; i++)
             {
-                QuestionNode q = new QuestionNode();
-                qn.Add(q);
+                qn.Add(new QuestionNode());
             }
             numMark.Hide();
         }

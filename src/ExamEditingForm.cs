@@ -61,8 +61,7 @@ namespace BriroRen
             // straight into these slots by index, so a question number must lie between 0 and 199.
             for (int i = 0; i < 200; i++) 
             {
-                QuestionNode q = new QuestionNode();
-                qn.Add(q);
+                qn.Add(new QuestionNode());
             }
 
             // Each row goes into the slot named by its QuestionNo column (column 0), not by its
@@ -81,13 +80,13 @@ namespace BriroRen
                 qn[t].OptionF = Convert.ToString(dt.Rows[i][8]);
                 // Options C to F count as shown only when their stored text is non-empty. An
                 // option saved as blank therefore loads back as hidden.
-                qn[t].ShowOptionC = (qn[t].OptionC != "" ? true : false);
-                qn[t].ShowOptionD = (qn[t].OptionD != "" ? true : false);
-                qn[t].ShowOptionE = (qn[t].OptionE != "" ? true : false);
-                qn[t].ShowOptionF = (qn[t].OptionF != "" ? true : false);
+                qn[t].ShowOptionC = qn[t].OptionC != "";
+                qn[t].ShowOptionD = qn[t].OptionD != "";
+                qn[t].ShowOptionE = qn[t].OptionE != "";
+                qn[t].ShowOptionF = qn[t].OptionF != "";
                 // RandomisedOptions is true only when the stored value is exactly 1. Any other
                 // number loads as false.
-                qn[t].RandOptions = (Convert.ToInt32(dt.Rows[i][10]) == 1 ? true : false);
+                qn[t].RandOptions = Convert.ToInt32(dt.Rows[i][10]) == 1;
                 // RandomisedQuestion (column 9) is the same on every row. The box opens as the
                 // paper has it, and its handler sets randQuestion.
                 chkRandQuestion.Checked = (Convert.ToInt32(dt.Rows[i][9]) == 1);
@@ -368,8 +367,7 @@ namespace BriroRen
                     // Removing the slot shifts every later question down by one. A fresh node is
                     // appended so the slot count stays at 200.
                     qn.RemoveAt(x);
-                    QuestionNode q = new QuestionNode();
-                    qn.Add(q);
+                    qn.Add(new QuestionNode());
 
                     // After deleting, the item now at the same position is selected, or the
                     // previous one if the last item was deleted. When nothing remains, curr_idx
@@ -394,8 +392,7 @@ namespace BriroRen
                 {
                     listQuestion.Items.RemoveAt(total_question - 1);
                     qn.RemoveAt(total_question-1);
-                    QuestionNode q = new QuestionNode();
-                    qn.Add(q);
+                    qn.Add(new QuestionNode());
                     curr_idx = total_question - 1;
 
                     if (total_question - 2 >= 0)
@@ -568,11 +565,11 @@ namespace BriroRen
                 // NumericUpDown throws ArgumentOutOfRangeException if the stored mark is outside
                 // its Minimum and Maximum. No range is set in the designer, so its default range
                 // applies.
-                numMark.Value = Convert.ToDecimal(qn[curr_idx].Mark);
+                numMark.Value = qn[curr_idx].Mark;
                 if (qn[listQuestion.SelectedIndex].QType == "MCQ" || qn[listQuestion.SelectedIndex].QType == "MRQ")
                 {                   
                     showWithOptions();
-                    lblQuestionType.Text = "(" + Convert.ToString(qn[listQuestion.SelectedIndex].QType) + ")";
+                    lblQuestionType.Text = "(" + qn[listQuestion.SelectedIndex].QType + ")";
                     txtQuestion.Text = qn[listQuestion.SelectedIndex].QuestionTitle;
                     txtOptionA.Text = qn[listQuestion.SelectedIndex].OptionA;
                     txtOptionB.Text = qn[listQuestion.SelectedIndex].OptionB;
@@ -1043,26 +1040,26 @@ namespace BriroRen
         }
 
         /// <summary>
-        /// Every value is sent as a string; nulls become empty strings. r is 0 or 1 and sets
-        /// RandomisedOptions. randQuestion applies the same paper-wide setting to every row.
+        /// Every value is sent as a string; nulls become empty strings. randOptions is 0 or 1 and
+        /// sets RandomisedOptions. randQuestion applies the same paper-wide setting to every row.
         /// </summary>
-        private void addQuestionParameters(SqlCommand command, int z, int r)
+        private void addQuestionParameters(SqlCommand command, int i, int randOptions)
         {
-            command.Parameters.AddWithValue("@QuestionNo", Convert.ToString(z));
-            command.Parameters.AddWithValue("@QuestionType", qn[z].QType ?? "");
-            command.Parameters.AddWithValue("@QuestionTitle", qn[z].QuestionTitle ?? "");
-            command.Parameters.AddWithValue("@OptionA", qn[z].OptionA ?? "");
-            command.Parameters.AddWithValue("@OptionB", qn[z].OptionB ?? "");
-            command.Parameters.AddWithValue("@OptionC", qn[z].OptionC ?? "");
-            command.Parameters.AddWithValue("@OptionD", qn[z].OptionD ?? "");
-            command.Parameters.AddWithValue("@OptionE", qn[z].OptionE ?? "");
-            command.Parameters.AddWithValue("@OptionF", qn[z].OptionF ?? "");
+            command.Parameters.AddWithValue("@QuestionNo", Convert.ToString(i));
+            command.Parameters.AddWithValue("@QuestionType", qn[i].QType ?? "");
+            command.Parameters.AddWithValue("@QuestionTitle", qn[i].QuestionTitle ?? "");
+            command.Parameters.AddWithValue("@OptionA", qn[i].OptionA ?? "");
+            command.Parameters.AddWithValue("@OptionB", qn[i].OptionB ?? "");
+            command.Parameters.AddWithValue("@OptionC", qn[i].OptionC ?? "");
+            command.Parameters.AddWithValue("@OptionD", qn[i].OptionD ?? "");
+            command.Parameters.AddWithValue("@OptionE", qn[i].OptionE ?? "");
+            command.Parameters.AddWithValue("@OptionF", qn[i].OptionF ?? "");
             // randQuestion follows the Randomise All Questions box, which Load sets from the
             // paper.
             command.Parameters.AddWithValue("@RandomisedQuestion", Convert.ToString(randQuestion));
-            command.Parameters.AddWithValue("@RandomisedOptions", Convert.ToString(r));
-            command.Parameters.AddWithValue("@OptionsAns", qn[z].Ans ?? "");
-            command.Parameters.AddWithValue("@Mark", Convert.ToString(qn[z].Mark));
+            command.Parameters.AddWithValue("@RandomisedOptions", Convert.ToString(randOptions));
+            command.Parameters.AddWithValue("@OptionsAns", qn[i].Ans ?? "");
+            command.Parameters.AddWithValue("@Mark", Convert.ToString(qn[i].Mark));
         }
 
         /// <summary>
@@ -1075,16 +1072,14 @@ namespace BriroRen
             saveQuestion();
 
             conn.Open();
-            string x;
-            x = examCode;
             // An empty exam code closes the form without asking anything.
-            if (x != "")
+            if (examCode != "")
             {
                 DialogResult dialogResult = MessageBox.Show("Are you sure to finish and exit the current page?", "Exit page", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (dialogResult == DialogResult.Yes)
                 {
                     SqlCommand command;
-                    int r = 0;
+                    int randOptions = 0;
                     // The delete command is only built here. It runs only if the user also answers
                     // Yes to saving, so answering No closes the form and leaves the table
                     // unchanged.
@@ -1103,29 +1098,29 @@ namespace BriroRen
                             command.Transaction = transaction;
                             command.ExecuteNonQuery();
 
-                            for (int z = 0; z < total_question; z++)
+                            for (int i = 0; i < total_question; i++)
                             {
-                                if (qn[z].RandOptions == true)
+                                if (qn[i].RandOptions == true)
                                 {
-                                    r = 1;
+                                    randOptions = 1;
                                     command = new SqlCommand("Insert into " + examTable() + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) " +
                                         "Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
                                     command.Transaction = transaction;
-                                    addQuestionParameters(command, z, r);
+                                    addQuestionParameters(command, i, randOptions);
                                     command.ExecuteNonQuery();
                                     // The total is the sum of all saved marks. For example, marks 2, 3
                                     // and 5 give 10. It is added to the field's current value.
-                                    totalMarks += qn[z].Mark;
+                                    totalMarks += qn[i].Mark;
                                 }
                                 else
                                 {
-                                    r = 0;
+                                    randOptions = 0;
                                     command = new SqlCommand("Insert into " + examTable() + "(QuestionNo, QuestionType, QuestionTitle, OptionA, OptionB, OptionC, OptionD, OptionE, OptionF, RandomisedQuestion, RandomisedOptions, OptionsAns, Mark) " +
                                         "Values(@QuestionNo, @QuestionType, @QuestionTitle, @OptionA, @OptionB, @OptionC, @OptionD, @OptionE, @OptionF, @RandomisedQuestion, @RandomisedOptions, @OptionsAns, @Mark)", conn);
                                     command.Transaction = transaction;
-                                    addQuestionParameters(command, z, r);
+                                    addQuestionParameters(command, i, randOptions);
                                     command.ExecuteNonQuery();
-                                    totalMarks += qn[z].Mark;
+                                    totalMarks += qn[i].Mark;
                                 }
                             }
 
@@ -1134,7 +1129,7 @@ namespace BriroRen
                             command = new SqlCommand("Update CreatedExamPaperDetailsTb Set TotalMarks = @TotalMarks Where Exam_Code = @ExamCode", conn);
                             command.Transaction = transaction;
                             command.Parameters.AddWithValue("@TotalMarks", Convert.ToString(totalMarks));
-                            command.Parameters.AddWithValue("@ExamCode", (object)x ?? DBNull.Value);
+                            command.Parameters.AddWithValue("@ExamCode", (object)examCode ?? DBNull.Value);
                             command.ExecuteNonQuery();
                             transaction.Commit();
                         }
